@@ -1,0 +1,38 @@
+namespace Fnd0.Schemas.Internal.Notification._2015_03.Subscriptionmanagement
+{
+    using System;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Collections;
+    using System.ComponentModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://fnd0.com/Schemas/Internal/Notification/2015-03/SubscriptionManagement", IsNullable=false)]
+    public class GetEventTypes2Input {
+        private EventObject[] InputField;
+
+        [System.Xml.Serialization.XmlElementAttribute("input")]
+        public EventObject[] Input {
+            get => this.InputField;
+            set => this.InputField = value;
+        }
+
+        public ArrayList getInput() {
+            if ((this.InputField == null)) {
+                return new ArrayList();
+            } else {
+                return new ArrayList(this.InputField);
+            }
+        }
+
+        public void setInput(ArrayList val) {
+            this.InputField = new EventObject[val.Count];
+            val.CopyTo(this.InputField);
+        }
+    }
+}

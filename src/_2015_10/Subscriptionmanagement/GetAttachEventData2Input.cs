@@ -1,0 +1,43 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using Teamcenter.Schemas.Soa._2006_03.Exceptions;
+
+namespace Fnd0.Schemas.Internal.Notification._2015_10.Subscriptionmanagement
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://fnd0.com/Schemas/Internal/Notification/2015-10/SubscriptionManagement", IsNullable=false)]
+	public class GetAttachEventData2Input
+	{
+		
+		private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject TargetField;
+		
+		[System.Xml.Serialization.XmlElementAttribute("target")]
+		public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Target
+		{
+			get
+			{
+				return this.TargetField;
+			}
+			set
+			{
+				this.TargetField = value;
+			}
+		}
+		
+		public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getTarget()
+		{
+			return this.TargetField;
+		}
+		
+		public void setTarget(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val)
+		{
+			this.TargetField = val;
+		}
+	}
+}
